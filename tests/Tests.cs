@@ -25,7 +25,7 @@ public class Tests {
 
 	static FreeGold_AdCol FreeGold () => new FreeGold_AdCol { GiveGold = 100, ADOB = new GameObject (), zoneString = "zone" };
 
-	// Jobs 1 to 4 and 7, through Start.
+	// The components whose job is done in Start.
 	[Theory]
 	[InlineData (typeof (FULLAD_GAME), "Chartboost.showInterstitial(fullad)")]
 	[InlineData (typeof (TestAD), "AdMob.displayInterstital()")]
